@@ -74,3 +74,104 @@ namespace com.solvevo.impl.mediation.nativeAds
 		public void setClickableViews (java.util.List? views) => clickableViews = views;
 	}
 }
+
+namespace com.solvevo.mediation
+{
+	// The data below is what the host makes: each getter returns what was set.
+	public class MaxAd
+	{
+		public string? adReviewCreativeId, adUnitId, creativeId, dspId, dspName, networkName, networkPlacement, placement, revenuePrecision;
+		public MaxAdFormat? format;
+		public nativeAds.MaxNativeAd? nativeAd;
+		public long requestLatencyMillis;
+		public double revenue;
+		public sdk.SolveVoSdkUtils.Size? size;
+		public MaxAdWaterfallInfo? waterfall;
+		public readonly System.Collections.Generic.Dictionary<string, string> adValues = new ();
+
+		public string? getAdReviewCreativeId () => adReviewCreativeId;
+		public string? getAdUnitId () => adUnitId;
+		public string? getCreativeId () => creativeId;
+		public string? getDspId () => dspId;
+		public string? getDspName () => dspName;
+		public MaxAdFormat? getFormat () => format;
+		public nativeAds.MaxNativeAd? getNativeAd () => nativeAd;
+		public string? getNetworkName () => networkName;
+		public string? getNetworkPlacement () => networkPlacement;
+		public string? getPlacement () => placement;
+		public long getRequestLatencyMillis () => requestLatencyMillis;
+		public double getRevenue () => revenue;
+		public string? getRevenuePrecision () => revenuePrecision;
+		public sdk.SolveVoSdkUtils.Size? getSize () => size;
+		public MaxAdWaterfallInfo? getWaterfall () => waterfall;
+		public string? getAdValue (string? key) => getAdValue (key, null);
+		public string? getAdValue (string? key, string? defaultValue) => key != null && adValues.TryGetValue (key, out var value) ? value : defaultValue;
+	}
+
+	public class MaxAdWaterfallInfo
+	{
+		public string? name, testName;
+		public long latencyMillis;
+		public MaxAd? loadedAd;
+		public java.util.List networkResponses = new ([]);
+
+		public long getLatencyMillis () => latencyMillis;
+		public MaxAd? getLoadedAd () => loadedAd;
+		public string? getName () => name;
+		public java.util.List getNetworkResponses () => networkResponses;
+		public string? getTestName () => testName;
+	}
+
+	public class MaxNetworkResponseInfo { }
+
+	public class MaxAdFormat { }
+
+	public class MaxError
+	{
+		public string? adLoadFailureInfo, mediatedNetworkErrorMessage, message;
+		public int code, mediatedNetworkErrorCode;
+		public long requestLatencyMillis;
+		public MaxAdWaterfallInfo? waterfall;
+
+		public string? getAdLoadFailureInfo () => adLoadFailureInfo;
+		public int getCode () => code;
+		public int getMediatedNetworkErrorCode () => mediatedNetworkErrorCode;
+		public string? getMediatedNetworkErrorMessage () => mediatedNetworkErrorMessage;
+		public string? getMessage () => message;
+		public long getRequestLatencyMillis () => requestLatencyMillis;
+		public MaxAdWaterfallInfo? getWaterfall () => waterfall;
+	}
+
+	public class MaxMediatedNetworkInfo
+	{
+		public string? name, adapterClassName, adapterVersion, sdkVersion;
+		public InitializationStatus? initializationStatus;
+
+		public string? getAdapterClassName () => adapterClassName;
+		public string? getAdapterVersion () => adapterVersion;
+		public InitializationStatus? getInitializationStatus () => initializationStatus;
+		public string? getName () => name;
+		public string? getSdkVersion () => sdkVersion;
+
+		public sealed class InitializationStatus (string name, int code) : java.lang.Enum (name)
+		{
+			public static readonly InitializationStatus
+				NOT_INITIALIZED = new ("NOT_INITIALIZED", 0),
+				INITIALIZING = new ("INITIALIZING", 1),
+				INITIALIZED_UNKNOWN = new ("INITIALIZED_UNKNOWN", 2),
+				INITIALIZED_SUCCESS = new ("INITIALIZED_SUCCESS", 3),
+				INITIALIZED_FAILURE = new ("INITIALIZED_FAILURE", 4),
+				DOES_NOT_APPLY = new ("DOES_NOT_APPLY", 5);
+
+			public int getCode () => code;
+
+			public static InitializationStatus? fromCode (int code) =>
+				System.Array.Find ((InitializationStatus []) Values (typeof (InitializationStatus)), s => s.getCode () == code);
+		}
+	}
+}
+
+namespace com.solvevo.mediation.nativeAds
+{
+	public class MaxNativeAd { }
+}

@@ -58,3 +58,35 @@ namespace com.solvevo.sdk
 		}
 	}
 }
+
+namespace com.solvevo.sdk
+{
+	public class SolveVoSdkUtils
+	{
+		public class Size { }
+	}
+
+	// Made by the host, or by SolveVoCmpService when no CMP is supported.
+	public class SolveVoCmpError
+	{
+		public Code? code;
+		public int cmpCode;
+		public string? cmpMessage, message;
+
+		public int getCmpCode () => cmpCode;
+		public string? getCmpMessage () => cmpMessage;
+		public Code? getCode () => code;
+		public string? getMessage () => message;
+
+		public sealed class Code (string name, int value) : java.lang.Enum (name)
+		{
+			public static readonly Code
+				UNSPECIFIED = new ("UNSPECIFIED", 0),
+				INTEGRATION_ERROR = new ("INTEGRATION_ERROR", 1),
+				FORM_UNAVAILABLE = new ("FORM_UNAVAILABLE", 2),
+				FORM_NOT_REQUIRED = new ("FORM_NOT_REQUIRED", 3);
+
+			public int getValue () => value;
+		}
+	}
+}
