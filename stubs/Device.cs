@@ -2,7 +2,6 @@
 // lets tests and the example make the SDK's Java objects reachable, call Java methods as the SDK
 // would (a listener's callback, say), and read the Java object behind a managed peer.
 using System;
-using System.Linq;
 using Android.Runtime;
 
 namespace StandIn
@@ -16,6 +15,6 @@ namespace StandIn
 
 		// Calls "name.(args)ret" on a Java object or on the Java side of a managed peer.
 		public static object? Call (object target, string member, params object?[] args) =>
-			Jvm.Call (Jvm.ToJava (target)!, member, args.Select (Jvm.ToJava).ToArray ());
+			Jvm.Call (Jvm.ToJava (target)!, member, args);
 	}
 }

@@ -40,9 +40,8 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			var target = Jvm.Deref (value)!;
-			handle = transfer == JniHandleOwnership.TransferGlobalRef ? value : Jvm.NewGlobal (target);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				Jvm.DeleteLocal (value);
+			handle = Jvm.NewGlobal (target);
+			Jvm.Release (value, transfer);
 			Jvm.Bind (target, this);
 		}
 

@@ -58,11 +58,11 @@ namespace StandIn
 
 		public static void DeleteGlobal (IntPtr handle) => Delete (handle, true);
 
-		// A reference handed over with TransferLocalRef or TransferGlobalRef dies once it is read.
+		// A local reference handed over with TransferLocalRef dies once it is read.
 		public static void Release (IntPtr handle, JniHandleOwnership transfer)
 		{
-			if (transfer != JniHandleOwnership.DoNotTransfer)
-				Delete (handle, transfer == JniHandleOwnership.TransferGlobalRef);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				DeleteLocal (handle);
 		}
 
 		static InvalidOperationException Dead (IntPtr handle) => new ($"JNI ERROR: deleted or invalid reference 0x{handle:x}");
@@ -134,8 +134,6 @@ namespace StandIn
 		static bool Fits (Type parameter, string type) => type switch {
 			"Z" => parameter == typeof (bool),
 			"I" => parameter == typeof (int),
-			"J" => parameter == typeof (long),
-			"D" => parameter == typeof (double),
 			_ => parameter == typeof (object) || parameter == FindClass (type [1..^1]),
 		};
 

@@ -34,7 +34,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer,
 		TransferLocalRef,
-		TransferGlobalRef,
 	}
 
 	public static class JNIEnv

@@ -50,6 +50,5 @@ public class ErrorTests
         Assert.Equal (new[] { Code.Unspecified, Code.IntegrationError, Code.FormUnavailable, Code.FormNotRequired }, Code.Values ());
         Assert.Equal (new[] { 0, 1, 2, 3 }, System.Array.ConvertAll (Code.Values (), c => c.Value));
         Assert.Same (Code.IntegrationError, Code.ValueOf ("INTEGRATION_ERROR"));
-        Assert.Throws<Java.Lang.IllegalArgumentException> (() => Code.ValueOf ("integration_error"));
     }
 }

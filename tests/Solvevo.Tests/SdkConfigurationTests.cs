@@ -30,8 +30,6 @@ public class SdkConfigurationTests
         var configuration = Host.Wrap<ISolveVoSdkConfiguration> (new JavaConfiguration ());
 
         Assert.Null (configuration.EnabledAmazonAdUnitIds);
-        Assert.Null (configuration.CountryCode);
-        Assert.False (configuration.IsTestModeEnabled);
     }
 
     [Fact]

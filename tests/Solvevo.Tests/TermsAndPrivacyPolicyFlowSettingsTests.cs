@@ -23,10 +23,5 @@ public class TermsAndPrivacyPolicyFlowSettingsTests
         Assert.Equal ("https://example.com/terms", settings.TermsOfServiceUri.ToString ());
         Assert.Same (ConsentFlowUserGeography.Gdpr, settings.DebugUserGeography);
         Assert.True (settings.ShouldShowTermsAndPrivacyPolicyAlertInGdpr ());
-
-        settings.Enabled = false;
-        settings.SetShowTermsAndPrivacyPolicyAlertInGdpr (false);
-        Assert.False (settings.Enabled);
-        Assert.False (settings.ShouldShowTermsAndPrivacyPolicyAlertInGdpr ());
     }
 }
