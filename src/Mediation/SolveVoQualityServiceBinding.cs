@@ -156,8 +156,10 @@ namespace Com.Solvevo.Mediation {
 		}
 
 		global::Com.Solvevo.Mediation.IMaxAd? p0;
+		public global::Com.Solvevo.Mediation.IMaxAd? P0 => p0;
 
 		global::Com.Solvevo.Mediation.IMaxAd? p1;
+		public global::Com.Solvevo.Mediation.IMaxAd? P1 => p1;
 	}
 	/// <summary>
 	/// The object containing information about a particular ad that is being shown.
