@@ -52,11 +52,11 @@ namespace Com.Solvevo.Mediation {
 			try {
 				// Passing GetType() lets a managed subclass get a Java instance of its own
 				// registered type rather than the base class.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle must be set before FinishCreateInstance runs the Java constructor, so
 				// calls Java makes back into this object during construction find the managed
 				// peer.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

@@ -28,7 +28,7 @@ namespace Com.Solvevo.Sdk {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public SolveVoSdkInitializationConfigurationInvoker (IntPtr @as, global::Android.Runtime.JniHandleOwnership ba) : base (@as, ba) {}
+		public SolveVoSdkInitializationConfigurationInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
 
 
 		public unsafe override global::System.Collections.Generic.IList<string> AdUnitIds {
